@@ -20,26 +20,17 @@ namespace MoneyService
         public static void Main()
         {
             Uri address = new Uri(ConfigurationManager.AppSettings["address"] ?? "http://127.0.0.1:8731/MoneyService");
-            using (Start(address))
+            string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AssetTypes.csv"));
+            using (ServiceHost host = new ServiceHost(new MoneyService(lines.Skip(1).Where(l => l.Trim().Length > 0).Select(l => l.Split(','))
+                .Select(f => new AssetTypeDTO { Id = int.Parse(f[0]), Name = f[1].Trim(), Decimals = int.Parse(f[2]) })), address))
             {
+                ServiceEndpoint endpoint = host.AddServiceEndpoint(typeof(IMoneyService), new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, "");
+                endpoint.Behaviors.Add(new KnownTypesBehavior());
+                host.Description.Behaviors.Add(new FaultBehavior());
+                host.Open();
                 Console.WriteLine("Money service stand-in ready at {0}", address);
                 Thread.Sleep(Timeout.Infinite);
             }
-        }
-
-        /// <summary>
-        /// Opens the stand-in at the address, with the asset types of AssetTypes.csv beside the program.
-        /// </summary>
-        public static ServiceHost Start(Uri address)
-        {
-            string[] lines = File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AssetTypes.csv"));
-            ServiceHost host = new ServiceHost(new MoneyService(lines.Skip(1).Where(l => l.Trim().Length > 0).Select(l => l.Split(','))
-                .Select(f => new AssetTypeDTO { Id = int.Parse(f[0]), Name = f[1].Trim(), Decimals = int.Parse(f[2]) })), address);
-            ServiceEndpoint endpoint = host.AddServiceEndpoint(typeof(IMoneyService), new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, "");
-            endpoint.Behaviors.Add(new KnownTypesBehavior());
-            host.Description.Behaviors.Add(new FaultBehavior());
-            host.Open();
-            return host;
         }
 
         /// <summary>

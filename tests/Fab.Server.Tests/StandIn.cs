@@ -1,28 +1,36 @@
 using System;
-using System.ServiceModel;
-using Fab.Server.Import.MoneyServiceReference;
+using System.Diagnostics;
+using System.IO;
 using Xunit;
 
 namespace Fab.Server.Tests
 {
     /// <summary>
-    /// Starts the money-service stand-in on the loopback address that the tests' client endpoint names.
+    /// Starts the money-service stand-in as the README does, on the loopback address of its
+    /// MoneyService.exe.config, which the tests' client endpoint names too.
     /// </summary>
     public sealed class StandIn : IDisposable
     {
-        private readonly ServiceHost host;
+        private readonly Process process;
 
         public StandIn()
         {
-            using (MoneyServiceClient client = new MoneyServiceClient())
+            process = Process.Start(new ProcessStartInfo("mono", '"' + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MoneyService.exe") + '"')
             {
-                host = MoneyService.Program.Start(client.Endpoint.Address.Uri);
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            string line = process.StandardOutput.ReadLine();
+            if (line == null || !line.Contains("ready"))
+            {
+                throw new InvalidOperationException("The money-service stand-in did not start: " + line);
             }
         }
 
         public void Dispose()
         {
-            host.Close();
+            process.Kill();
+            process.WaitForExit();
         }
     }
 
