@@ -36,7 +36,7 @@ namespace Fab.Server.Import
                 catch (CommunicationException e)
                 {
                     client.Abort();
-                    Console.Error.WriteLine(e.Message);
+                    Console.Error.WriteLine(e.InnerException == null ? e.Message : e.Message + " " + e.InnerException.Message);
                     return 1;
                 }
             }

@@ -9,7 +9,7 @@ namespace Fab.Server.Tests
     [Collection("MoneyService")]
     public class ImportProgramTests
     {
-        private static int Run(StringWriter output, StringWriter error, params string[] args)
+        internal static int Run(StringWriter output, StringWriter error, params string[] args)
         {
             TextWriter oldOutput = Console.Out, oldError = Console.Error;
             Console.SetOut(output);
@@ -60,6 +60,17 @@ namespace Fab.Server.Tests
             {
                 Assert.Empty(client.GetAllAccounts(new Guid("3f2504e0-4f89-11d3-9a0c-0305e82c3301")));
             }
+        }
+    }
+
+    public class ImportProgramWithoutServiceTests
+    {
+        [Fact]
+        public void ReportsAServiceThatIsNotRunning()
+        {
+            StringWriter output = new StringWriter(), error = new StringWriter();
+            Assert.Equal(1, ImportProgramTests.Run(output, error, Guid.NewGuid().ToString(), "Cash", "UAH"));
+            Assert.Contains("Connection refused", error.ToString());
         }
     }
 }
