@@ -17,7 +17,8 @@ namespace Fab.Server.Core.Example
                     container.CreateDatabase();
                 }
                 AssetType hryvnia = AssetType.CreateAssetType(0, "UAH");
-                Account wallet = Account.CreateAccount(0, "Wallet", DateTime.Now, 0m, false, false, 1);
+                Account wallet = Account.CreateAccount(0, "Wallet", DateTime.Now, 250m, false, false, 1);
+                wallet.FirstPostingDate = wallet.LastPostingDate = DateTime.Today;
                 wallet.AssetType = hryvnia;
                 Journal journal = Journal.CreateJournal(0, 1, 1m, 250m);
                 journal.Comment = "Salary";

@@ -247,6 +247,7 @@ namespace MoneyService
             return new JournalDTO
             {
                 Id = journal.Id,
+                Account = user.Accounts[journal.AccountId],
                 Category = category,
                 Comment = journal.Comment,
                 Date = journal.Date,

@@ -79,6 +79,7 @@ namespace Fab.Server.Tests
 
             JournalDTO journal = client.GetJournal(user, bank, deposit);
             Assert.True(journal.IsDeposit);
+            Assert.Equal("Bank", journal.Account.Name);
             Assert.Equal("Salary", journal.Category.Name);
             Assert.Equal("pay", journal.Comment);
             Assert.False(client.GetJournal(user, bank, transfer).IsDeposit);
